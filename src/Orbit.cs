@@ -2,6 +2,8 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class Orbit : MonoBehaviour {
+	public Transform center;
+	public float speed;
 	public virtual void Update() {
 		var v = Input.GetAxis("Vertical") * speed;
 		// Rotates about world X through center; scaling by deltaTime keeps speed in degrees per

@@ -2,6 +2,8 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class OrbitH : MonoBehaviour {
+	public Transform center;
+	public float speed;
 	public virtual void Update() {
 		var v = Input.GetAxis("Horizontal") * speed;
 		// Rotates about world Y through center; with full axis input and speed 60, turns 60
